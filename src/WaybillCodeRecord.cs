@@ -1,4 +1,4 @@
-using System;using System.Collections.Generic;using System.Linq;using System.Text;using System.Xml;using Jayrock.Json;using System.Data;using Newtonsoft.Json;using Evmenia.DranoNo.Components.Commons;namespace Evmenia.DranoNo.DataProviders.Entities
+using System;using System.Collections.Generic;using System.Linq;using System.Text;using System.Xml;using Jayrock.Json;using System.Data;using Newtonsoft.Json;namespace Evmenia.DranoNo.DataProviders.Entities
 {
     /// <summary>
     /// Shipping label record. Its case-insensitive by-name indexer is what PopulateFromIDataReader

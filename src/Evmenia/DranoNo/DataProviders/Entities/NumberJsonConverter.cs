@@ -19,6 +19,15 @@ namespace Evmenia.DranoNo.DataProviders.Entities
             return false;
         }
 
+        /// <summary>
+        /// A JSON number, or its text, comes back as a double; a JSON null as null.
+        /// </summary>
+        public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
+        {
+            if (reader.Value == null)
+                return null;
+            return Convert.ToDouble(reader.Value, System.Globalization.CultureInfo.InvariantCulture);
+        }
 
         public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
         {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using Newtonsoft.Json;
-using NewtonsoftConverters;
 using Evmenia.DranoNo.Components.Enumerations;
 
 namespace Evmenia.DranoNo.DataProviders.Entities

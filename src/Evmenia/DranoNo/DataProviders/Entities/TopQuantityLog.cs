@@ -1,5 +1,4 @@
 using System;
-using Evmenia.DranoNo.Utilities;
 using Newtonsoft.Json;
 
 namespace Evmenia.DranoNo.DataProviders.Entities

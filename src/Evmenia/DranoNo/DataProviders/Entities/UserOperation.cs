@@ -1,6 +1,5 @@
 using System;
 using Newtonsoft.Json;
-using NewtonsoftConverters;
 using Evmenia.DranoNo.Components.Enumerations;
 
 namespace Evmenia.DranoNo.DataProviders.Entities
