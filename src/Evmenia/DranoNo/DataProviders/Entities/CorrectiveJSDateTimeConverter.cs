@@ -24,8 +24,9 @@ namespace Evmenia.DranoNo.DataProviders.Entities
                 return null;
             }
             object value = null;
+            bool constructorForm = reader.TokenType.Equals(JsonToken.StartConstructor);
             // 进入构造函数形式的日期数据
-            if (reader.TokenType.Equals(JsonToken.StartConstructor))
+            if (constructorForm)
             {
 
                 // In the new Date(...) form, step onto the single argument before reading it.
@@ -59,9 +60,9 @@ namespace Evmenia.DranoNo.DataProviders.Entities
                 value = DateTime.MinValue;
             }
 
-            // In the constructor form, this moves from the argument onto the closing constructor
-            // token.
-            if (!reader.TokenType.Equals(JsonToken.EndConstructor))
+            // Only in the constructor form, move from the argument onto the closing constructor
+            // token; a plain string, number or date token is already the whole value.
+            if (constructorForm)
             {
                 reader.Read();
             }
