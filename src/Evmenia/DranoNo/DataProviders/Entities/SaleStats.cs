@@ -134,10 +134,10 @@ namespace Evmenia.DranoNo.DataProviders.Entities
         {
             string jsonStr = JsonConvert.SerializeObject(this);
             // Removes the FreightCost pair by plain text replacement. This relies on FreightCost
-            // being written last, since it is declared last and so is preceded by a comma. It also
-            // relies on the decimal's ToString() matching exactly the digits the serializer wrote.
-            // If the two texts differ, nothing is removed. Every matching occurrence is replaced.
-            return jsonStr.Replace(",\"FreightCost\":" + this.FreightCost, string.Empty);
+            // being written last, since it is declared last and so is preceded by a comma. The
+            // value is rendered by JsonConvert.ToString, as the serializer wrote it (0 as 0.0).
+            // Every matching occurrence is replaced.
+            return jsonStr.Replace(",\"FreightCost\":" + JsonConvert.ToString(this.FreightCost), string.Empty);
         }
 
         /// <summary>
