@@ -1,5 +1,6 @@
 using System;
 using Evmenia.DranoNo.DataProviders.Entities;
+using Newtonsoft.Json;
 using Xunit;
 
 namespace Evmenia.DranoNo.DataProviders.Tests
@@ -21,6 +22,14 @@ namespace Evmenia.DranoNo.DataProviders.Tests
             SystemSetting constructor = SystemSetting.ParseJSON("{\"UpdateDate\":new Date(86400000),\"SettingId\":\"9\"}");
             Assert.Equal(dayOne, constructor.UpdateDate.ToUniversalTime());
             Assert.Equal("9", constructor.SettingId);
+        }
+
+        [Fact]
+        public void NumberConverterWritesPlainDoublesAndNaNAsZeroAndReadsThemBack()
+        {
+            NumberJsonConverter converter = new NumberJsonConverter();
+            Assert.Equal("[0.00001,0,2.5]", JsonConvert.SerializeObject(new[] { 0.00001, double.NaN, 2.5 }, converter));
+            Assert.Equal(new[] { 0.00001, 2.5 }, JsonConvert.DeserializeObject<double[]>("[0.00001,\"2.5\"]", converter));
         }
     }
 }
