@@ -8,15 +8,13 @@ namespace Evmenia.DranoNo.DataProviders.Entities
     [Serializable]
     public class BaseEntity
     {
-        private static readonly DateTime epoch = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
-
         /// <summary>
         /// Milliseconds since 1970-01-01 00:00 UTC, the date taken to UTC first; the number
         /// JavaScriptDateTimeConverter writes inside new Date(ms).
         /// </summary>
         public static long ParseTimeStampMs(DateTime dateTime)
         {
-            return (dateTime.ToUniversalTime().Ticks - epoch.Ticks) / TimeSpan.TicksPerMillisecond;
+            return (dateTime.ToUniversalTime() - DateTime.UnixEpoch).Ticks / TimeSpan.TicksPerMillisecond;
         }
 
         /// <summary>
@@ -25,7 +23,7 @@ namespace Evmenia.DranoNo.DataProviders.Entities
         /// </summary>
         public static DateTime ParseDateTimeMsWithObject(object value)
         {
-            return epoch.AddMilliseconds(Convert.ToInt64(value)).ToLocalTime();
+            return DateTime.UnixEpoch.AddMilliseconds(Convert.ToInt64(value)).ToLocalTime();
         }
 
         /// <summary>
