@@ -37,6 +37,20 @@ namespace Evmenia.DranoNo.DataProviders.Tests
 
             string json = product.ToJSONStringForOldVersion1508();
             Assert.Contains("\"Created\":new Date(" + (InstantMs + 8 * 3600 * 1000) + ")", json);
+            // The shift is in the output only: the instance keeps its dates and a second call writes the same.
+            Assert.Equal(json, product.ToJSONStringForOldVersion1508());
+            Assert.Equal(Instant, product.Created.ToUniversalTime());
+
+            StockForm form = new StockForm { CreateDate = Instant };
+            form.ToJSONStringForOldVersion1508();
+            Assert.Equal(Instant, form.CreateDate);
+            StockLog log = new StockLog { CreateDate = Instant };
+            log.ToJSONStringForOldVersion1508();
+            Assert.Equal(Instant, log.CreateDate);
+            TopTradeStatus status = new TopTradeStatus { CreateTime = Instant, LastUpdate = Instant };
+            status.ToJSONStringForOldVersion1508();
+            Assert.Equal(Instant, status.CreateTime);
+            Assert.Equal(Instant, status.LastUpdate);
 
             Product back = Product.ParseJSONForOldVersion1508(json);
             Assert.Equal(Instant, back.Created.ToUniversalTime());

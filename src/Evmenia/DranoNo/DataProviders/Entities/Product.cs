@@ -697,12 +697,13 @@ namespace Evmenia.DranoNo.DataProviders.Entities
         /// </summary>
         public string ToJSONStringForOldVersion1508()
         {
-            // This changes the instance itself, not only the output. Each call moves Created and
-            // CostDate forward another 8 hours, so two calls turn 10:00 into 02:00 the next day.
-            this.Created = this.Created.AddHours(8);
-            this.CostDate = this.CostDate.AddHours(8);
+            // The dates are moved on a copy, so the instance keeps its own and each call writes the
+            // same text.
+            Product product = this.Clone();
+            product.Created = product.Created.AddHours(8);
+            product.CostDate = product.CostDate.AddHours(8);
 
-            string jsonString = JsonConvert.SerializeObject(this);
+            string jsonString = JsonConvert.SerializeObject(product);
             return jsonString;
         }
 

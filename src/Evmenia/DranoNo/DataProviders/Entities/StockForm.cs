@@ -999,13 +999,13 @@ namespace Evmenia.DranoNo.DataProviders.Entities
         /// <returns>实体类的JSON字符串</returns>
         public string ToJSONStringForOldVersion1508()
         {
-            // The 8-hour shift is written onto this object and never undone. A stored 10:00 goes
-            // out as 18:00. Calling this twice on one instance moves the time 16 hours ahead, and
-            // a later ToJSONString also sees the shifted value.
-            CreateDate = CreateDate.AddHours(8);
+            // The 8-hour shift is made on a copy, so this object keeps its time. A stored 10:00
+            // goes out as 18:00 on every call.
+            StockForm form = this.Clone();
+            form.CreateDate = form.CreateDate.AddHours(8);
 
             // Serialized after the shift, so the older client receives the moved time.
-            string json = JsonConvert.SerializeObject(this);
+            string json = JsonConvert.SerializeObject(form);
 
             // 旧版不需要这两个字段，先剥离
             Regex regex = new Regex(",\"CompItemId\":\\d+");

@@ -193,14 +193,15 @@ namespace Evmenia.DranoNo.DataProviders.Entities
             return JsonConvert.SerializeObject(this);
         }
         /// <summary>
-        /// The 8-hour shift is applied to this instance and stays after the call. Each call adds
-        /// another 8 hours, so 10:00 becomes 18:00 after one call and 02:00 the next day after two.
+        /// The 8-hour shift is applied to a copy, so this instance keeps its time and 10:00 is
+        /// written as 18:00 on every call.
         /// </summary>
         public string ToJSONStringForOldVersion1508()
         {
             // Within 8 hours of DateTime.MaxValue, AddHours throws ArgumentOutOfRangeException.
-            this.CreateDate = this.CreateDate.AddHours(8.0);
-            string jsonString = JsonConvert.SerializeObject(this);
+            StockLog log = this.Clone();
+            log.CreateDate = log.CreateDate.AddHours(8.0);
+            string jsonString = JsonConvert.SerializeObject(log);
            
             return jsonString;
         }

@@ -349,23 +349,24 @@ namespace Evmenia.DranoNo.DataProviders.Entities
         }
 
         /// <summary>
-        /// Adds eight hours to all seven time fields of this instance itself, then serializes it.
-        /// The shift is not undone, so the object keeps the shifted times and a second call shifts
-        /// them again. For example, a CreateTime of 10:00 is written and kept as 18:00.
+        /// Adds eight hours to all seven time fields of a copy of this instance, then serializes
+        /// the copy. This object keeps its own times. For example, a CreateTime of 10:00 is
+        /// written as 18:00 and kept as 10:00.
         /// </summary>
         public string ToJSONStringForOldVersion1508()
         {
-            this.CreateTime = this.CreateTime.AddHours(8);
-            this.ModifyTime = this.ModifyTime.AddHours(8);
+            TopTradeStatus status = this.Clone();
+            status.CreateTime = status.CreateTime.AddHours(8);
+            status.ModifyTime = status.ModifyTime.AddHours(8);
             // Placeholder times are shifted too, so readers of this format see the placeholder
             // eight hours later than the default.
-            this.ExpressTime = this.ExpressTime.AddHours(8);
-            this.ReceiptTime = this.ReceiptTime.AddHours(8);
-            this.SendWareTime = this.SendWareTime.AddHours(8);
-            this.TakeOutTime = this.TakeOutTime.AddHours(8);
-            this.LastUpdate = this.LastUpdate.AddHours(8);
+            status.ExpressTime = status.ExpressTime.AddHours(8);
+            status.ReceiptTime = status.ReceiptTime.AddHours(8);
+            status.SendWareTime = status.SendWareTime.AddHours(8);
+            status.TakeOutTime = status.TakeOutTime.AddHours(8);
+            status.LastUpdate = status.LastUpdate.AddHours(8);
 
-            return JsonConvert.SerializeObject(this);
+            return JsonConvert.SerializeObject(status);
         }
 
         /// <summary>
