@@ -18,6 +18,11 @@ namespace Evmenia.DranoNo.DataProviders.Tests
             Assert.Equal(2, back.Count);
             Assert.Equal("L", Prop.FindProp(back, "尺码").Value);
             Assert.Null(Prop.FindProp(back, "重量"));
+
+            // Quotes, ampersands and angle brackets are escaped and come back as written.
+            back = Prop.ParseXml(Prop.ToXml(new List<Prop> { new Prop("3", "A&B", "<\"10\" & 'x'>") }));
+            Assert.Equal("A&B", back[0].Name);
+            Assert.Equal("<\"10\" & 'x'>", back[0].Value);
             Assert.Null(Prop.ToXml(new List<Prop>()));
         }
 

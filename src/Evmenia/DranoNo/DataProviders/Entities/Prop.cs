@@ -1,6 +1,7 @@
 using System;
 using System.Xml;
 using System.Collections.Generic;
+using System.Security;
 using System.Text;
 
 namespace Evmenia.DranoNo.DataProviders.Entities
@@ -55,8 +56,9 @@ namespace Evmenia.DranoNo.DataProviders.Entities
             foreach (Prop prop in props)
             {
                 // Only Name and Value are written. Id is not written, so after a round trip
-                // through ParseXml the Id is empty.
-                sb.AppendFormat("<Prop Name=\"{0}\" Value=\"{1}\" />", prop.name, prop.value);
+                // through ParseXml the Id is empty. Quotes, ampersands and angle brackets are
+                // escaped, and ParseXml reads them back as written.
+                sb.AppendFormat("<Prop Name=\"{0}\" Value=\"{1}\" />", SecurityElement.Escape(prop.name), SecurityElement.Escape(prop.value));
             }
 
             sb.Append("</SaleProps>");
