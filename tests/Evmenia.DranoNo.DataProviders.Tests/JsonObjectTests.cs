@@ -100,8 +100,10 @@ namespace Evmenia.DranoNo.DataProviders.Tests
         [Fact]
         public void ShopMailAndWaybillToJsonGiveTheirListedKeys()
         {
-            JsonObject mail = new ShopMail { Shop = "店", Email = "a@b.c" }.ToJSON();
-            Assert.Equal(new[] { "organid", "shop", "name", "address", "postcode", "fax", "contactman", "email", "tel", "website" }, mail.Keys);
+            JsonObject mail = new ShopMail { Shop = "店", ContactPost = "经理", ContactTel = "123", Email = "a@b.c" }.ToJSON();
+            Assert.Equal(new[] { "organid", "shop", "name", "address", "postcode", "fax", "contactman", "contactpost", "contacttel", "email", "tel", "website" }, mail.Keys);
+            Assert.Equal("经理", mail["contactpost"]);
+            Assert.Equal("123", mail["contacttel"]);
             Assert.Equal("店", mail["shop"]);
             Assert.Equal("a@b.c", mail["email"]);
 

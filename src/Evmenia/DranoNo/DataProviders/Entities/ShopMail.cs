@@ -266,7 +266,7 @@ namespace Evmenia.DranoNo.DataProviders.Entities
         /// </summary>
         private static string[] fieldNames = new string[]{
             "organid","shop","name","address","postcode",
-            "fax","contactman","email","tel","website"
+            "fax","contactman","contactpost","contacttel","email","tel","website"
         };
 
 
@@ -278,8 +278,8 @@ namespace Evmenia.DranoNo.DataProviders.Entities
             JsonObject objJson = new JsonObject();
             string n;
             object v;
-            // Only the names in fieldNames are written, in that order, as lower-case keys; a
-            // property the indexer knows but the list lacks is left out of the result.
+            // Only the names in fieldNames are written, in that order, as lower-case keys; the
+            // list holds every name the indexer knows.
             foreach (string propertyName in fieldNames)
             {
                 n = propertyName;
