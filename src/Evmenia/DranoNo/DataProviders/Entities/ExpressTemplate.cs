@@ -247,9 +247,10 @@ namespace Evmenia.DranoNo.DataProviders.Entities
              // The default serializer writes compact JSON with members in declaration order, so
              // ApplyTo comes after other members and is preceded by a comma.
              string jsonString= JsonConvert.SerializeObject(this);
-             // The ApplyTo member is removed by matching its exact serialized text. For example,
-             // ...,"OperatorId":"u1","ApplyTo":"x"} becomes ...,"OperatorId":"u1"}.
-             return jsonString.Replace(",\"ApplyTo\":" + (this.ApplyTo == null ? "null" : "\"" + this.ApplyTo + "\"") ,string.Empty);
+             // The ApplyTo member is removed by matching its serialized text, escaped as the
+             // serializer writes it. For example, ...,"OperatorId":"u1","ApplyTo":"x"} becomes
+             // ...,"OperatorId":"u1"}.
+             return jsonString.Replace(",\"ApplyTo\":" + (this.ApplyTo == null ? "null" : JsonConvert.ToString(this.ApplyTo)) ,string.Empty);
         }
         /// <summary>
         /// 解析成ExpressTemplate对象

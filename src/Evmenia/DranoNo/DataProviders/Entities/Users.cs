@@ -301,9 +301,8 @@ namespace Evmenia.DranoNo.DataProviders.Entities
             }
             else
             {
-                // The search text is built from Mobile as stored. The member is removed only when
-                // the serializer writes the value exactly as that text.
-                return result.Replace(",\"Mobile\":\"" + Mobile + "\"", string.Empty);
+                // The search text is Mobile escaped as the serializer writes it.
+                return result.Replace(",\"Mobile\":" + JsonConvert.ToString(Mobile), string.Empty);
             }
         }
         /// <summary>
