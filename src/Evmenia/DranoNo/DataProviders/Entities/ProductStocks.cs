@@ -103,10 +103,9 @@ namespace Evmenia.DranoNo.DataProviders.Entities
 					case "specprops": this.SpecProps = Convert.ToString(value); break;
 					case "taobaoid": this.TaobaoId = Convert.ToInt64(value); break;
 					case "outerid": this.OuterId = Convert.ToString(value); break;
-					// Convert maps null to false here and to 0 for tbvirtualnum, so the indexer
-					// cannot store null in these nullable properties.
-					case "syncstocktotaobao": this.SyncStockToTaobao =Convert. ToBoolean(value); break;
-					case "tbvirtualnum": this.TbVirtualNum = Convert.ToInt32(value); break;
+					// A null value stores null in these nullable properties.
+					case "syncstocktotaobao": this.SyncStockToTaobao = value == null ? (bool?)null : Convert.ToBoolean(value); break;
+					case "tbvirtualnum": this.TbVirtualNum = value == null ? (int?)null : Convert.ToInt32(value); break;
 				}
 			}
 		}

@@ -154,10 +154,9 @@ namespace Evmenia.DranoNo.DataProviders.Entities
             }
             set
             {
-                // Unknown names are ignored. Convert maps a null value to 0 or an empty string, so
-                // assigning null stores 0 for minstock and maxstock, and "" for specprops and
-                // skucode. Strings are parsed with the current culture, so "1,5" is 1.5 under a
-                // comma-decimal culture.
+                // Unknown names are ignored. A null value stores null for minstock and maxstock;
+                // elsewhere Convert maps it to 0, or to "" for specprops and skucode. Strings are
+                // parsed with the current culture, so "1,5" is 1.5 under a comma-decimal culture.
                 switch (propertyName.ToLower())
                 {
                     case "itemid":
@@ -176,10 +175,10 @@ namespace Evmenia.DranoNo.DataProviders.Entities
                         this.SpecProps = Convert.ToString(value);
                         break;
 					case "minstock":
-						this.MinStock = Convert.ToDouble(value);
+						this.MinStock = value == null ? (double?)null : Convert.ToDouble(value);
 						break;
 					case "maxstock":
-						this.MaxStock = Convert.ToDouble(value);
+						this.MaxStock = value == null ? (double?)null : Convert.ToDouble(value);
 						break;
                     case "currstock":
                         this.CurrStock = Convert.ToDouble(value);
