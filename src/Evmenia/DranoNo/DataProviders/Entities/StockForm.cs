@@ -1030,11 +1030,11 @@ namespace Evmenia.DranoNo.DataProviders.Entities
 		public static StockForm ParseJSON(string json)
 		{
             // IE管这烂玩意儿叫做Infinity或者NaN，这两个js narray的保留字，符合语法标准很有檫玩儿这俩
-            json = json.Replace(":NaN,", ":0,").Replace("Infinity", "0");
+            json = json.Replace(":NaN,", ":0,").Replace(":Infinity", ":0").Replace(":-Infinity", ":0");
  
             // The replacements run on the raw text. ":NaN," is rewritten only when a comma
-            // follows, so NaN as the last member is untouched. "Infinity" is replaced anywhere,
-            // even inside string values, and "-Infinity" becomes "-0", which reads as zero.
+            // follows, so NaN as the last member is untouched. "Infinity" and "-Infinity" are
+            // replaced only as a member's value, right after a colon.
             return JsonConvert.DeserializeObject(json, typeof(StockForm)) as StockForm;
 		}
 
@@ -1046,7 +1046,7 @@ namespace Evmenia.DranoNo.DataProviders.Entities
 		{
             // Same raw-text rewrite as ParseJSON, so both formats accept the same NaN and Infinity
             // spellings.
-            json = json.Replace(":NaN,", ":0,").Replace("Infinity", "0");
+            json = json.Replace(":NaN,", ":0,").Replace(":Infinity", ":0").Replace(":-Infinity", ":0");
 
             StockForm obj = JsonConvert.DeserializeObject(json, typeof(StockForm)) as StockForm;
             // Reverses the 8 hours added for the older format: 18:00 on the wire becomes 10:00.
@@ -1065,7 +1065,7 @@ namespace Evmenia.DranoNo.DataProviders.Entities
         public static List<StockForm> ParseJSONArray(string json)
 		{
             // Same rewrite as ParseJSON. A JSON "null" gives a null list rather than an empty one.
-            json = json.Replace(":NaN,", ":0,").Replace("Infinity", "0");
+            json = json.Replace(":NaN,", ":0,").Replace(":Infinity", ":0").Replace(":-Infinity", ":0");
 
             return JsonConvert.DeserializeObject(json, typeof(List<StockForm>)) as List<StockForm>;
 		}
@@ -1077,7 +1077,7 @@ namespace Evmenia.DranoNo.DataProviders.Entities
 		/// <returns>实体列表</returns>
         public static List<StockForm> ParseJSONArrayForOldVersion1508(string json)
 		{
-            json = json.Replace(":NaN,", ":0,").Replace("Infinity", "0");
+            json = json.Replace(":NaN,", ":0,").Replace(":Infinity", ":0").Replace(":-Infinity", ":0");
 
             List<StockForm> list = JsonConvert.DeserializeObject(json, typeof(List<StockForm>)) as List<StockForm>;
             // A "null" array gives a null list, and the loop then throws. A null element inside
