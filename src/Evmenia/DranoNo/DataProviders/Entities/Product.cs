@@ -556,8 +556,8 @@ namespace Evmenia.DranoNo.DataProviders.Entities
             {
                 // Unknown names are ignored. Each value goes through Convert, so a string such as
                 // "12" is accepted for a number, while unparsable text throws FormatException.
-                // Null becomes 0, false, an empty string or DateTime.MinValue, depending on the
-                // target type.
+                // Null stays null for the nullable members, and otherwise becomes 0, false, an
+                // empty string or DateTime.MinValue, depending on the target type.
                 switch (propertyName.ToLower())
                 {
                     case "itemid":
@@ -623,10 +623,10 @@ namespace Evmenia.DranoNo.DataProviders.Entities
                         this.costDate = Convert.ToDateTime(value);
                         break;
                     case "minstock":
-                        this.minStock = Convert.ToDouble(value);
+                        this.minStock = value == null ? (double?)null : Convert.ToDouble(value);
                         break;
                     case "maxstock":
-                        this.maxStock = Convert.ToDouble(value);
+                        this.maxStock = value == null ? (double?)null : Convert.ToDouble(value);
                         break;
                     case "currstock":
                         this.currStock = Convert.ToDouble(value);
@@ -638,10 +638,10 @@ namespace Evmenia.DranoNo.DataProviders.Entities
                         this.outerId = Convert.ToString(value);
                         break;
                     case "syncstocktotaobao":
-                        this.SyncStockToTaobao = Convert.ToBoolean(value);
+                        this.SyncStockToTaobao = value == null ? (bool?)null : Convert.ToBoolean(value);
                         break;
                     case "tbvirtualnum":
-                        this.TbVirtualNum = Convert.ToInt32(value);
+                        this.TbVirtualNum = value == null ? (int?)null : Convert.ToInt32(value);
                         break;
                     case "price1":
                         this.price1 = Convert.ToDouble(value);
