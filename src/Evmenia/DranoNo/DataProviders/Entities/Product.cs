@@ -396,7 +396,7 @@ namespace Evmenia.DranoNo.DataProviders.Entities
 
         /// <summary>
         /// Nullable, so null is a third state besides true and false. Setting it through the
-        /// indexer with a null value stores false, since Convert.ToBoolean maps null to false.
+        /// indexer with a null value stores null.
         /// </summary>
         public bool? SyncStockToTaobao
         {
@@ -411,7 +411,7 @@ namespace Evmenia.DranoNo.DataProviders.Entities
         private int? tBVirtualNum ;
 
         /// <summary>
-        /// Through the indexer a null value is stored as 0, not null.
+        /// Through the indexer a null value is stored as null.
         /// </summary>
         public int? TbVirtualNum
         {
