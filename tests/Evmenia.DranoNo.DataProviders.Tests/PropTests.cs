@@ -37,9 +37,9 @@ namespace Evmenia.DranoNo.DataProviders.Tests
         }
 
         [Fact]
-        public void MalformedXmlGivesAnEmptyList()
+        public void MalformedXmlThrows()
         {
-            Assert.Empty(Prop.ParseXml("<SaleProps><Prop Name=\"颜色\""));
+            Assert.Throws<System.Xml.XmlException>(() => Prop.ParseXml("<SaleProps><Prop Name=\"颜色\""));
         }
     }
 }

@@ -78,7 +78,7 @@ namespace Evmenia.DranoNo.DataProviders.Entities
             if (xml == null || xml.Length <= 0) return props;
 
             // Malformed XML makes LoadXml throw before any Prop is added. The exception is written
-            // to the console and the caller gets an empty list.
+            // to the console and thrown on to the caller.
             try
             {
                 XmlDocument document = new XmlDocument();
@@ -119,7 +119,7 @@ namespace Evmenia.DranoNo.DataProviders.Entities
                     }
                 }
             }
-            catch (Exception ex) { System.Console.WriteLine(ex.ToString()); }
+            catch (Exception ex) { System.Console.WriteLine(ex.ToString()); throw; }
 
             return props;
         }
