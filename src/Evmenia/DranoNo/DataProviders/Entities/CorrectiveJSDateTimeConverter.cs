@@ -41,8 +41,7 @@ namespace Evmenia.DranoNo.DataProviders.Entities
             {
                 // DateTime.Parse uses the current culture and throws FormatException on text it
                 // cannot read.
-                DateTime dateValue = DateTime.Parse(reader.Value.ToString());
-                value = dateValue;
+                value = DateTime.Parse(reader.Value.ToString());
             }
 
             // 增加对毫秒数格式数据的解析
@@ -50,9 +49,7 @@ namespace Evmenia.DranoNo.DataProviders.Entities
             {
                 // Treated as milliseconds since the Unix epoch in UTC, then shown in server local
                 // time; 86400000 is 1970-01-02 00:00 UTC.
-                DateTime utcDateTime = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
-                utcDateTime = utcDateTime.AddMilliseconds(Convert.ToInt64(reader.Value));
-                value = utcDateTime.ToLocalTime();
+                value = DateTime.UnixEpoch.AddMilliseconds(Convert.ToInt64(reader.Value)).ToLocalTime();
             }
 
             else

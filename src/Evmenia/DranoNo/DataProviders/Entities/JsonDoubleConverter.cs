@@ -21,11 +21,9 @@ namespace Evmenia.DranoNo.DataProviders.Entities
             {
                 return null;
             }
-            object value = null;
             // The value goes through text, so a number quoted as a string is also accepted; an
             // empty string throws FormatException.
-            value = Double.Parse(reader.Value.ToString());
-            return value;
+            return Double.Parse(reader.Value.ToString());
         }
 
         public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)

@@ -703,8 +703,7 @@ namespace Evmenia.DranoNo.DataProviders.Entities
             product.Created = product.Created.AddHours(8);
             product.CostDate = product.CostDate.AddHours(8);
 
-            string jsonString = JsonConvert.SerializeObject(product);
-            return jsonString;
+            return JsonConvert.SerializeObject(product);
         }
 
          /// <summary>

@@ -276,30 +276,28 @@ namespace Evmenia.DranoNo.DataProviders.Entities
         public JsonObject ToJSON()
         {
             JsonObject objJson = new JsonObject();
-            string n;
             object v;
             // Only the names in fieldNames are written, in that order, as lower-case keys; the
             // list holds every name the indexer knows.
             foreach (string propertyName in fieldNames)
             {
-                n = propertyName;
                 v = this[propertyName];
                 if (v != null)
                 {
                     if (v is DateTime)
                     {
-                        objJson.Put(n, ParseTimeStampMs((DateTime)v));
+                        objJson.Put(propertyName, ParseTimeStampMs((DateTime)v));
                     }
                     else
                     {
-                        objJson.Put(n, v);
+                        objJson.Put(propertyName, v);
                     }
                 }
                 else
                 {
                     // A null value is still put as an explicit null, so every listed key is always
                     // present in the object.
-                    objJson.Put(n, null);
+                    objJson.Put(propertyName, null);
                 }
             }
             return objJson;

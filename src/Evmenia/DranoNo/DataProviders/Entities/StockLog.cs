@@ -201,9 +201,7 @@ namespace Evmenia.DranoNo.DataProviders.Entities
             // Within 8 hours of DateTime.MaxValue, AddHours throws ArgumentOutOfRangeException.
             StockLog log = this.Clone();
             log.CreateDate = log.CreateDate.AddHours(8.0);
-            string jsonString = JsonConvert.SerializeObject(log);
-           
-            return jsonString;
+            return JsonConvert.SerializeObject(log);
         }
         /// <summary>
         /// 解析成StockLog对象

@@ -388,16 +388,16 @@ namespace Evmenia.DranoNo.DataProviders.Entities
         /// </summary>
         public static TopTradeStatus ParseJSONForOldVersion1508(string json)
         {
-            var jsonObject = JsonConvert.DeserializeObject(json, typeof(TopTradeStatus)) as TopTradeStatus;
-            jsonObject.CreateTime = jsonObject.CreateTime.AddHours(-8);
-            jsonObject.ModifyTime = jsonObject.ModifyTime.AddHours(-8);
-            jsonObject.ExpressTime = jsonObject.ExpressTime.AddHours(-8);
-            jsonObject.ReceiptTime = jsonObject.ReceiptTime.AddHours(-8);
-            jsonObject.SendWareTime = jsonObject.SendWareTime.AddHours(-8);
-            jsonObject.TakeOutTime = jsonObject.TakeOutTime.AddHours(-8);
-            jsonObject.LastUpdate = jsonObject.LastUpdate.AddHours(-8);
+            var status = JsonConvert.DeserializeObject(json, typeof(TopTradeStatus)) as TopTradeStatus;
+            status.CreateTime = status.CreateTime.AddHours(-8);
+            status.ModifyTime = status.ModifyTime.AddHours(-8);
+            status.ExpressTime = status.ExpressTime.AddHours(-8);
+            status.ReceiptTime = status.ReceiptTime.AddHours(-8);
+            status.SendWareTime = status.SendWareTime.AddHours(-8);
+            status.TakeOutTime = status.TakeOutTime.AddHours(-8);
+            status.LastUpdate = status.LastUpdate.AddHours(-8);
 
-            return jsonObject;
+            return status;
         }
 
         /// <summary>
@@ -418,18 +418,18 @@ namespace Evmenia.DranoNo.DataProviders.Entities
         /// </summary>
         public static System.Collections.Generic.List<TopTradeStatus> ParseJSONArrayForOldVersion1508(string json)
         {
-            var jsonObjects = JsonConvert.DeserializeObject(json, typeof(System.Collections.Generic.List<TopTradeStatus>)) as System.Collections.Generic.List<TopTradeStatus>;
-            foreach (var jsonObject in jsonObjects)
+            var statuses = JsonConvert.DeserializeObject(json, typeof(System.Collections.Generic.List<TopTradeStatus>)) as System.Collections.Generic.List<TopTradeStatus>;
+            foreach (var status in statuses)
             {
-                jsonObject.CreateTime = jsonObject.CreateTime.AddHours(-8);
-                jsonObject.ModifyTime = jsonObject.ModifyTime.AddHours(-8);
-                jsonObject.ExpressTime = jsonObject.ExpressTime.AddHours(-8);
-                jsonObject.ReceiptTime = jsonObject.ReceiptTime.AddHours(-8);
-                jsonObject.SendWareTime = jsonObject.SendWareTime.AddHours(-8);
-                jsonObject.TakeOutTime = jsonObject.TakeOutTime.AddHours(-8);
-                jsonObject.LastUpdate = jsonObject.LastUpdate.AddHours(-8);
+                status.CreateTime = status.CreateTime.AddHours(-8);
+                status.ModifyTime = status.ModifyTime.AddHours(-8);
+                status.ExpressTime = status.ExpressTime.AddHours(-8);
+                status.ReceiptTime = status.ReceiptTime.AddHours(-8);
+                status.SendWareTime = status.SendWareTime.AddHours(-8);
+                status.TakeOutTime = status.TakeOutTime.AddHours(-8);
+                status.LastUpdate = status.LastUpdate.AddHours(-8);
             }
-            return jsonObjects;
+            return statuses;
         }
     }
 }
